@@ -8,15 +8,15 @@ namespace Exemplul3
     {
         static void Main(string[] args)
         {
-            Hashtable lol = new Hashtable();
-            lol.Add("9000", "Aveo");
-            lol.Add("8000", "Logan");
-            lol.Add("9200", "Albea");
-            lol.Add("10000", "Fiesta");
-            if (lol.ContainsKey("9200")) Console.WriteLine("Exista o masina la pretul de 9200 : " + lol["9200"]);
-            if (lol.ContainsValue("Fiesta")) Console.WriteLine("Fiesta - in stoc!");
+            Hashtable masini = new Hashtable();
+            masini.Add("9000", "Aveo");
+            masini.Add("8000", "Logan");
+            masini.Add("9200", "Albea");
+            masini.Add("10000", "Fiesta");
+            if (masini.ContainsKey("9200")) Console.WriteLine("Exista o masina la pretul de 9200 : " + masini["9200"]);
+            if (masini.ContainsValue("Fiesta")) Console.WriteLine("Fiesta - in stoc!");
             Console.WriteLine();
-            IDictionaryEnumerator den = lol.GetEnumerator();
+            IDictionaryEnumerator den = masini.GetEnumerator();
             while (den.MoveNext())
             {
                 string m = den.Value.ToString();
@@ -24,9 +24,9 @@ namespace Exemplul3
             }
 
             Console.WriteLine();
-            lol.Remove("9200");
+            masini.Remove("9200");
 
-            den = lol.GetEnumerator();
+            den = masini.GetEnumerator();
             while (den.MoveNext())
             {
                 string m = den.Value.ToString();
